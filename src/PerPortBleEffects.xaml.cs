@@ -25,7 +25,7 @@ namespace Ixtelin.Synapse3.PerPortCombinedLightingEffects
     /// <summary>
     /// Interaction logic for PerPortBLEEffects.xaml
     /// </summary>
-    public partial class PerPortBLEEffects : UserControl, IComponentConnector
+    public partial class PerPortBLEEffects : UserControl
     {        
 
         public PerPortBLEEffects()

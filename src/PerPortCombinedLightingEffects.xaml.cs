@@ -31,7 +31,7 @@ namespace Ixtelin.Synapse3.PerPortCombinedLightingEffects
     /// <summary>
     /// Interaction logic for PerPortCombinedLightingEffects.xaml
     /// </summary>
-    public partial class PerPortCombinedLightingEffects : UserControl, IComponentConnector
+    public partial class PerPortCombinedLightingEffects : UserControl
     {        
 
         public PerPortCombinedLightingEffects()
