@@ -20,7 +20,6 @@ using System.Windows.Media.Effects;
 using System.Windows.Media.Media3D;
 using System.Windows.Shapes;
 using System.Windows.Threading;
-using System.Windows.Markup;
 using Ixtelin.Synapse3.Common;
 using Microsoft.Win32;
 using Ixtelin.Synapse3.CustomColorControl;
